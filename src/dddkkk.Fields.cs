@@ -1,0 +1,5 @@
+public partial class dddkkk
+{
+    private int mouseButton;
+    private float mousePositionX, mousePositionY, UpMousePositionX, UpMousePositionY;
+}
