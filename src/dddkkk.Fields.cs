@@ -1,5 +1,5 @@
 public partial class dddkkk
 {
     private int mouseButton;
-    private float mousePositionX, mousePositionY, UpMousePositionX, UpMousePositionY;
+    private float mousePositionX, mousePositionY, mouseDeltaX, mouseDeltaY;
 }

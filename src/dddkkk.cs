@@ -17,7 +17,7 @@ public partial class dddkkk : MonoBehaviour
         Input.GetKey(KeyCode.S);
         mouse();
         // Vertical mouse motion turns about x, horizontal about y.
-        transform.Rotate(UpMousePositionY, UpMousePositionX, 0);
+        transform.Rotate(mouseDeltaY, mouseDeltaX, 0);
     }
     private void mouse()
     {
@@ -33,15 +33,15 @@ public partial class dddkkk : MonoBehaviour
         {
             // Pixels moved since last frame times frame time, e.g. 100 px at 0.02 s gives 2
             // degrees.
-            UpMousePositionX = (Input.mousePosition.x - mousePositionX)* Time.deltaTime;
-            UpMousePositionY = (Input.mousePosition.y - mousePositionY)* Time.deltaTime;
+            mouseDeltaX = (Input.mousePosition.x - mousePositionX)* Time.deltaTime;
+            mouseDeltaY = (Input.mousePosition.y - mousePositionY)* Time.deltaTime;
             mousePositionX = Input.mousePosition.x;
             mousePositionY = Input.mousePosition.y;
         }
         else
         {
-            UpMousePositionX = 0;
-            UpMousePositionY = 0;
+            mouseDeltaX = 0;
+            mouseDeltaY = 0;
         }
     }
 }
